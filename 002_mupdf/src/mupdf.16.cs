@@ -6,7 +6,7 @@ namespace mupdf {
 /// for a pending native error before returning, so a native failure reaches the caller as a managed
 /// exception and not as a return value.
 /// </summary>
-public class mupdf {
+public partial class mupdf {
   public static int pdf_annot_has_author(PdfAnnot annot) {
     int _argoutput = mupdfPINVOKE.pdf_annot_has_author(PdfAnnot.getCPtr(annot));
     // Every wrapper repeats this check right after the native call. Removing it lets a native

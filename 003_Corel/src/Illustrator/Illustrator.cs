@@ -18,11 +18,11 @@ namespace Illustrator
     public interface Document
     {
         /// <summary>
-        /// Selection is passed as a VARIANT, so the getter can return any COM value. Callers must
-        /// check its runtime type before casting.
+        /// Selection is passed as a VARIANT, typed dynamic as embedded interop types give it, so the
+        /// getter can return any COM value. Callers must check its runtime type before casting.
         /// </summary>
         [DispId(0x73656C65)]
-        object Selection { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x73656C65)] [return: MarshalAs(UnmanagedType.Struct)] get; [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x73656C65)] [param: MarshalAs(UnmanagedType.Struct)] set; }
+        dynamic Selection { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x73656C65)] [return: MarshalAs(UnmanagedType.Struct)] get; [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x73656C65)] [param: MarshalAs(UnmanagedType.Struct)] set; }
         [DispId(0x63615041)]
         Illustrator.PathItems PathItems { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x63615041)] [return: MarshalAs(UnmanagedType.Interface)] get; }
         /// <summary>
@@ -50,11 +50,11 @@ namespace Illustrator
     public interface PathItem
     {
         /// <summary>
-        /// StrokeColor comes back as a bare IDispatch. It must be queried for a concrete colour
-        /// interface before its members can be read.
+        /// StrokeColor comes back as a bare IDispatch, typed dynamic, so its members are bound late;
+        /// a cast gives a concrete colour interface.
         /// </summary>
         [DispId(0x61695343)]
-        object StrokeColor { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x61695343)] [return: MarshalAs(UnmanagedType.IDispatch)] get; [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x61695343)] [param: MarshalAs(UnmanagedType.IDispatch)] set; }
+        dynamic StrokeColor { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x61695343)] [return: MarshalAs(UnmanagedType.IDispatch)] get; [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x61695343)] [param: MarshalAs(UnmanagedType.IDispatch)] set; }
         [DispId(0x61694844)]
         bool Hidden { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x61694844)] get; [DispId(0x61694844), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set; }
         [DispId(0x64656C6F)]

@@ -1,0 +1,218 @@
+
+namespace mupdf {
+
+public enum SWIGTYPE_fz_colorspace_type {
+  FZ_COLORSPACE_NONE,
+  FZ_COLORSPACE_GRAY,
+  FZ_COLORSPACE_RGB,
+  FZ_COLORSPACE_BGR,
+  FZ_COLORSPACE_CMYK,
+  FZ_COLORSPACE_LAB,
+  FZ_COLORSPACE_INDEXED,
+  FZ_COLORSPACE_SEPARATION
+}
+
+public enum fz_ascdesc_source {
+}
+
+public enum fz_barcode_type {
+}
+
+public enum fz_bidi_direction {
+  FZ_BIDI_LTR = 0,
+  FZ_BIDI_RTL = 1,
+  FZ_BIDI_NEUTRAL = 2
+}
+
+public enum fz_box_type {
+}
+
+public enum fz_brotli_level {
+}
+
+public enum fz_cull_type {
+}
+
+public enum fz_deflate_level {
+  FZ_DEFLATE_NONE = 0,
+  FZ_DEFLATE_BEST_SPEED = 1,
+  FZ_DEFLATE_BEST = 9,
+  FZ_DEFLATE_DEFAULT = -1
+}
+
+public enum fz_linecap {
+  FZ_LINECAP_BUTT = 0,
+  FZ_LINECAP_ROUND = 1,
+  FZ_LINECAP_SQUARE = 2,
+  FZ_LINECAP_TRIANGLE = 3
+}
+
+public enum fz_linejoin {
+  FZ_LINEJOIN_MITER = 0,
+  FZ_LINEJOIN_ROUND = 1,
+  FZ_LINEJOIN_BEVEL = 2,
+  FZ_LINEJOIN_MITER_XPS = 3
+}
+
+public enum fz_link_dest_type {
+  FZ_LINK_DEST_FIT,
+  FZ_LINK_DEST_FIT_B,
+  FZ_LINK_DEST_FIT_H,
+  FZ_LINK_DEST_FIT_BH,
+  FZ_LINK_DEST_FIT_V,
+  FZ_LINK_DEST_FIT_BV,
+  FZ_LINK_DEST_FIT_R,
+  FZ_LINK_DEST_XYZ
+}
+
+public enum fz_metatext {
+}
+
+public enum fz_permission {
+  FZ_PERMISSION_PRINT = 112,
+  FZ_PERMISSION_COPY = 99,
+  FZ_PERMISSION_EDIT = 101,
+  FZ_PERMISSION_ANNOTATE = 110
+}
+
+public enum fz_separation_behavior {
+  FZ_SEPARATION_COMPOSITE = 0,
+  FZ_SEPARATION_SPOT = 1,
+  FZ_SEPARATION_DISABLED = 2
+}
+
+public enum fz_structure {
+}
+
+public enum fz_text_language {
+  FZ_LANG_UNSET = 0,
+  FZ_LANG_ur = 507,
+  FZ_LANG_urd = 3423,
+  FZ_LANG_ko = 416,
+  FZ_LANG_ja = 37,
+  FZ_LANG_zh = 242,
+  FZ_LANG_zh_Hans = 14093,
+  FZ_LANG_zh_Hant = 14822
+}
+
+public enum pdf_annot_type {
+  PDF_ANNOT_TEXT,
+  PDF_ANNOT_LINK,
+  PDF_ANNOT_FREE_TEXT,
+  PDF_ANNOT_LINE,
+  PDF_ANNOT_SQUARE,
+  PDF_ANNOT_CIRCLE,
+  PDF_ANNOT_POLYGON,
+  PDF_ANNOT_POLY_LINE,
+  PDF_ANNOT_HIGHLIGHT,
+  PDF_ANNOT_UNDERLINE,
+  PDF_ANNOT_SQUIGGLY,
+  PDF_ANNOT_STRIKE_OUT,
+  PDF_ANNOT_REDACT,
+  PDF_ANNOT_STAMP,
+  PDF_ANNOT_CARET,
+  PDF_ANNOT_INK,
+  PDF_ANNOT_POPUP,
+  PDF_ANNOT_FILE_ATTACHMENT,
+  PDF_ANNOT_SOUND,
+  PDF_ANNOT_MOVIE,
+  PDF_ANNOT_RICH_MEDIA,
+  PDF_ANNOT_WIDGET,
+  PDF_ANNOT_SCREEN,
+  PDF_ANNOT_PRINTER_MARK,
+  PDF_ANNOT_TRAP_NET,
+  PDF_ANNOT_WATERMARK,
+  PDF_ANNOT_3D,
+  PDF_ANNOT_PROJECTION,
+  PDF_ANNOT_UNKNOWN = -1
+}
+
+public enum pdf_border_effect {
+}
+
+public enum pdf_border_style {
+}
+
+public enum pdf_clean_options_structure {
+}
+
+public enum pdf_intent {
+}
+
+public enum pdf_layer_config_ui_type {
+  PDF_LAYER_UI_LABEL = 0,
+  PDF_LAYER_UI_CHECKBOX = 1,
+  PDF_LAYER_UI_RADIOBOX = 2
+}
+
+public enum pdf_line_ending {
+  PDF_ANNOT_LE_NONE = 0,
+  PDF_ANNOT_LE_SQUARE,
+  PDF_ANNOT_LE_CIRCLE,
+  PDF_ANNOT_LE_DIAMOND,
+  PDF_ANNOT_LE_OPEN_ARROW,
+  PDF_ANNOT_LE_CLOSED_ARROW,
+  PDF_ANNOT_LE_BUTT,
+  PDF_ANNOT_LE_R_OPEN_ARROW,
+  PDF_ANNOT_LE_R_CLOSED_ARROW,
+  PDF_ANNOT_LE_SLASH
+}
+
+public enum pdf_page_label_style {
+}
+
+public enum pdf_signature_error {
+  PDF_SIGNATURE_ERROR_OKAY,
+  PDF_SIGNATURE_ERROR_NO_SIGNATURES,
+  PDF_SIGNATURE_ERROR_NO_CERTIFICATE,
+  PDF_SIGNATURE_ERROR_DIGEST_FAILURE,
+  PDF_SIGNATURE_ERROR_SELF_SIGNED,
+  PDF_SIGNATURE_ERROR_SELF_SIGNED_IN_CHAIN,
+  PDF_SIGNATURE_ERROR_NOT_TRUSTED,
+  PDF_SIGNATURE_ERROR_UNKNOWN
+}
+
+public enum pdf_token {
+  PDF_TOK_ERROR,
+  PDF_TOK_EOF,
+  PDF_TOK_OPEN_ARRAY,
+  PDF_TOK_CLOSE_ARRAY,
+  PDF_TOK_OPEN_DICT,
+  PDF_TOK_CLOSE_DICT,
+  PDF_TOK_OPEN_BRACE,
+  PDF_TOK_CLOSE_BRACE,
+  PDF_TOK_NAME,
+  PDF_TOK_INT,
+  PDF_TOK_REAL,
+  PDF_TOK_STRING,
+  PDF_TOK_KEYWORD,
+  PDF_TOK_R,
+  PDF_TOK_TRUE,
+  PDF_TOK_FALSE,
+  PDF_TOK_NULL,
+  PDF_TOK_OBJ,
+  PDF_TOK_ENDOBJ,
+  PDF_TOK_STREAM,
+  PDF_TOK_ENDSTREAM,
+  PDF_TOK_XREF,
+  PDF_TOK_TRAILER,
+  PDF_TOK_STARTXREF,
+  PDF_TOK_NEWOBJ,
+  PDF_NUM_TOKENS
+}
+
+public enum pdf_widget_type {
+  PDF_WIDGET_TYPE_UNKNOWN,
+  PDF_WIDGET_TYPE_BUTTON,
+  PDF_WIDGET_TYPE_CHECKBOX,
+  PDF_WIDGET_TYPE_COMBOBOX,
+  PDF_WIDGET_TYPE_LISTBOX,
+  PDF_WIDGET_TYPE_RADIOBUTTON,
+  PDF_WIDGET_TYPE_SIGNATURE,
+  PDF_WIDGET_TYPE_TEXT
+}
+
+public enum pdf_zugferd_profile {
+}
+
+}
