@@ -85,6 +85,7 @@ public class FzDocument : IDisposable {
   }
 
   public FzDocument(string filename) : this(mupdfPINVOKE.new_FzDocument__SWIG_3(filename), true) {
+    if (mupdfPINVOKE.SWIGPendingException.Pending) throw mupdfPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public FzDocument(string magic, FzBuffer buffer) : this(mupdfPINVOKE.new_FzDocument__SWIG_4(magic, FzBuffer.getCPtr(buffer)), true) {
