@@ -309,6 +309,7 @@ namespace MyPdf
             this.comboBox2.Size = new Size(158, 28);
             this.comboBox2.TabIndex = 20;
             this.comboBox2.Text = "72";
+            this.comboBox2.TextChanged += FoldTextBox_TextChanged;
             this.hintLabel3.AutoSize = true;
             this.hintLabel3.ForeColor = SystemColors.ControlDarkDark;
             this.hintLabel3.Location = new Point(137, 172);

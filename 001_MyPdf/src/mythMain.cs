@@ -365,9 +365,9 @@ namespace MyPdf
             String filename1 = System.IO.Path.GetFileNameWithoutExtension(strTempPath);
             for (int i = 0; i < pc.PageCount; i++)
             {
-                // alist holds 0-based page indexes of the loaded block. The same index is used in
-                // the file name, so the first page is saved as name_0.
-                if (alist.Contains(i))
+                // alist holds 1-based page numbers of the loaded block. The 0-based index is used
+                // in the file name, so the first page is saved as name_0.
+                if (alist.Contains(i + 1))
                 {
                     using (Image image =
                         pc.Render(i,
@@ -532,10 +532,10 @@ namespace MyPdf
             pdflib.option = "license=YOUR-PDFLIB-LICENSE-KEY";
             int doc = pdflib.open_pdi_document(strTempPath, "inmemory=true");
             int docIn = pdflib.open_pdi_document(insertPath, "inmemory=true");
-            // The output size takes the width from the current file and the height from the
-            // inserted file. All pages, old and new, are fitted into this one size.
+            // The output size is the current file's first page. All pages, old and new, are
+            // fitted into this one size.
             double OldWidth = pdflib.pcos_get_number(doc, "pages[0]/width");
-            double OldHeight = pdflib.pcos_get_number(docIn, "pages[0]/height");
+            double OldHeight = pdflib.pcos_get_number(doc, "pages[0]/height");
             int n = (int)pdflib.pcos_get_number(doc, "length:pages");
             int n1 = (int)pdflib.pcos_get_number(docIn, "length:pages");
             pdflib.begin_document(destPath, "");
@@ -712,7 +712,6 @@ namespace MyPdf
                 {
                     RectF rt = pp.rf;
 
-                    pp0 = pp;
                     if (first_pageindex != pp.pageid) continue;
                     if (rect0 == null) rect0 = rt;
 
@@ -749,6 +748,13 @@ namespace MyPdf
                     }
                 }
 
+                // A page with no rectangle left moves the search on to the next page.
+                if (rect0 == null && alistin.Count > 0)
+                {
+                    first_pageindex++;
+                    continue;
+                }
+                pp0 = alistin.Find(pp => pp.rf == rect0 && pp.pageid == first_pageindex);
                 SamePage sp0 = new SamePage();
                 sp0.rf = rect0;
                 sp0.pageid = first_pageindex;
@@ -760,7 +766,6 @@ namespace MyPdf
                 {
                     break;
                 }
-                first_pageindex++;
             }
             return alistout;
         }
@@ -1140,7 +1145,7 @@ namespace MyPdf
                 double OriginHeight = pdflib.pcos_get_number(doc, "pages[0]/height");
                 int n = (int)pdflib.pcos_get_number(doc, "length:pages");
                 string destinationPdfPath = "p.pdf";
-                pdflib.begin_document("destinationPdfPath", "");
+                pdflib.begin_document(destinationPdfPath, "");
                 // The block starts at source page PageOld + 1 and holds at most maxnum pages.
                 for (int m = PageOld + 1; (m <= PageOld + maxnum && m <= n); m++)
                 {
@@ -1179,7 +1184,7 @@ namespace MyPdf
                     double OriginHeight = pdflib.pcos_get_number(doc, "pages[0]/height");
                     int n = (int)pdflib.pcos_get_number(doc, "length:pages");
                     string destinationPdfPath = "p.pdf";
-                    pdflib.begin_document("destinationPdfPath", "");
+                    pdflib.begin_document(destinationPdfPath, "");
                     for (int m = PageOld + 1; (m <= PageOld + maxnum && m <= n); m++)
                     {
                         int page = pdflib.open_pdi_page(doc, m, "");
@@ -1209,11 +1214,10 @@ namespace MyPdf
             PageIndex++;
             if (PageIndex > renderer2.Document.PageCount)
             {
-                // When no further block exists, the view stays on the block's last page, because
-                // Renderer.Page is 0-based and equals that page's 1-based index.
+                // When no further block exists, the view stays on the block's last page.
                 if (PageOld + maxnum > WAllCount)
                 {
-                    PageIndex = renderer2.Renderer.Page;
+                    PageIndex = renderer2.Renderer.Page + 1;
                 }
                 else
                 {
@@ -1229,7 +1233,7 @@ namespace MyPdf
                     double OriginHeight = pdflib.pcos_get_number(doc, "pages[0]/height");
                     int n = (int)pdflib.pcos_get_number(doc, "length:pages");
                     string destinationPdfPath = "p.pdf";
-                    pdflib.begin_document("destinationPdfPath", "");
+                    pdflib.begin_document(destinationPdfPath, "");
                     for (int m = PageOld + 1; (m <= PageOld + maxnum && m <= n); m++)
                     {
                         int page = pdflib.open_pdi_page(doc, m, "");
@@ -1272,7 +1276,7 @@ namespace MyPdf
                 double OriginHeight = pdflib.pcos_get_number(doc, "pages[0]/height");
                 int m1 = (int)pdflib.pcos_get_number(doc, "length:pages");
                 string destinationPdfPath = "p.pdf";
-                pdflib.begin_document("destinationPdfPath", "");
+                pdflib.begin_document(destinationPdfPath, "");
                 for (int m = PageOld + 1; (m <= PageOld + maxnum && m <= m1); m++)
                 {
                     int page = pdflib.open_pdi_page(doc, m, "");
@@ -1286,7 +1290,7 @@ namespace MyPdf
                 viewer1_MouseClick("p.pdf");
 
             }
-            else PageIndex = renderer2.Document.PageCount;
+            PageIndex = renderer2.Document.PageCount;
             renderer2.Renderer.Page = PageIndex - 1;
             viewer1.Renderer.Page = PageIndex - 1;
             currentPageText.Text = (PageOld + PageIndex).ToString() + "/" + WAllCount.ToString();
@@ -1326,7 +1330,7 @@ namespace MyPdf
                     double OriginHeight = pdflib.pcos_get_number(doc, "pages[0]/height");
                     int n = (int)pdflib.pcos_get_number(doc, "length:pages");
                     string destinationPdfPath = "p.pdf";
-                    pdflib.begin_document("destinationPdfPath", "");
+                    pdflib.begin_document(destinationPdfPath, "");
                     for (int m = PageOld + 1; (m <= maxnum + PageOld && m <= n); m++)
                     {
                         int page = pdflib.open_pdi_page(doc, m, "");
@@ -1711,9 +1715,9 @@ namespace MyPdf
                                     GraphicsObject go = pdfPage.GetGraphicsObject(pos);
                                     if (go.GetType() == GraphicsObject.Type.e_TypePath)
                                     {
-                                        // The colour space is taken from the fill colour, while
-                                        // the values and spot names come from the stroke colour.
-                                        foxit.common.ColorSpaceType cs_type = go.GetColorState().GetFillColor().GetColorSpace().GetColorSpaceType();
+                                        // The colour space, the values and spot names all come
+                                        // from the stroke colour.
+                                        foxit.common.ColorSpaceType cs_type = go.GetColorState().GetStrokeColor().GetColorSpace().GetColorSpaceType();
                                         foxit.common.Color cr_s = go.GetColorState().GetStrokeColor();
                                         foxit.common.ColorSpace colorspace = cr_s.GetColorSpace();
                                         string strfa = null;
