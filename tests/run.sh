@@ -9,7 +9,7 @@ runner=~/.nuget/packages/xunit.runner.console/2.9.3/tools/net472/xunit.console.e
 out=$(mktemp -d)
 for dll in tests/*/bin/Debug/net48/*.Tests.dll; do
     name=$(basename "$dll" .dll)
-    (cd "$(dirname "$dll")" && xvfb-run -a mono "$runner" "$name.dll" -noshadow -parallel none -xml "$out/$name.xml")
+    (cd "$(dirname "$dll")" && timeout 1200 xvfb-run -a mono "$runner" "$name.dll" -noshadow -parallel none -xml "$out/$name.xml")
     [ -s "$out/$name.xml" ] || echo "<assemblies><assembly errors=\"1\"/></assemblies>" > "$out/$name.xml"
 done
 python3 - "$out" <<'PY'

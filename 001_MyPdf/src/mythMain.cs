@@ -1445,7 +1445,9 @@ namespace MyPdf
                         if (cs_name.Equals(colorstr))
                         {
                             foxit.pdf.graphics.GraphicsObject pathObj = go.Clone();
-                            foxit.common.fxcrt.Matrix2D ddCTM = new foxit.common.fxcrt.Matrix2D(1, 0, 0, 1, go.GetRect().left, go.GetRect().bottom);
+                            foxit.common.fxcrt.Matrix2D ddCTM = go.GetMatrix();
+                            ddCTM.e = ddCTM.e - go.GetRect().left;
+                            ddCTM.f = ddCTM.f - go.GetRect().bottom;
                             pathObj.SetMatrix(ddCTM);
 
                             if (bInserted == 0)
@@ -1794,7 +1796,8 @@ namespace MyPdf
                             using (pdfPage.StartParse(0, null, false))
                             {
                                 PDFPage newpage = null;
-                                foreach (SamePage sp in alistrect)
+                                // A copy is walked, since a nested form's colour search adds marks to alistrect.
+                                foreach (SamePage sp in new List<SamePage>(alistrect))
                                 {
                                     if (sp == null) break;
                                     if (sp.pageid != i) continue;

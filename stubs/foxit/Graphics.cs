@@ -103,8 +103,10 @@ namespace foxit.pdf.graphics
 
         internal GraphicsObject() { }
         public new Type GetType() => type;
-        // The bounds in page space.
-        public RectF GetRect() => (this is PathObject p ? p.path : Path.Rect(box)).Bounds(g.m);
+        // The bounds in page space; a form's are its objects' (as in PDFium, Foxit's engine), its /BBox when it has none.
+        public RectF GetRect() => this is FormXObject fo && fo.GetGraphicsObjects().items.Count > 0
+            ? new Path { s = fo.kids.items.SelectMany(k => Path.Rect(k.GetRect()).s).ToList() }.Bounds(Matrix2D.I)
+            : (this is PathObject p ? p.path : Path.Rect(box)).Bounds(g.m);
         public Matrix2D GetMatrix() => g.m.Copy();
         public bool SetMatrix(Matrix2D matrix)
         {
