@@ -129,7 +129,8 @@ public class ExtractTests : IDisposable
     [Fact]
     public void ColourModeFindsSpotCmykAndRgbMarks()
     {
-        string src = Pdf("colour.pdf", Mark(60, 700, "/CS0 CS 1 SCN", "1 0 0") + Mark(250, 700, "0 1 1 0 K", "0 0 1") + Mark(60, 500, "1 0 0 RG", "0 1 0"));
+        // The spot mark is inside a form, the others on the page.
+        string src = Pdf("colour.pdf", Mark(60, 700, "/CS0 CS 1 SCN", "1 0 0") + "|" + Mark(250, 700, "0 1 1 0 K", "0 0 1") + Mark(60, 500, "1 0 0 RG", "0 1 0"));
         foreach (var (key, fill) in new[] { ("Cut", Color.Red), ("0_100_100_0", Color.Blue), ("255_0_0", Color.Lime) })
         {
             File.Delete("cc.pdf");
