@@ -100,6 +100,8 @@ namespace PdfiumViewer
         // Counts page turns, so every renderer showing this document can see its layout is out of date.
         internal int Version { get; private set; }
 
+        internal event EventHandler Rotated;
+
         private IntPtr LoadPage(int page)
         {
             if (IsDisposed) throw new ObjectDisposedException(GetType().Name);
@@ -164,6 +166,7 @@ namespace PdfiumViewer
             Native.FPDF_ClosePage(p);
             sizes = null;
             Version++;
+            Rotated?.Invoke(this, EventArgs.Empty);
         }
 
         public void Save(string path)
@@ -223,6 +226,8 @@ namespace PdfiumViewer
             set
             {
                 document = value;
+                // Another renderer showing the same document (the thumbnails) may turn its pages: redraw then too.
+                if (value is PdfDocument d) d.Rotated += (s, e) => Invalidate();
                 page = 0;
                 UpdateLayout();
             }
