@@ -417,6 +417,7 @@ namespace MyPdf
                 renderer2.Document.Dispose();
             renderer2.Document = viewer1.Document;
             PageIndex = 1;
+            rotation = 0;
             this.currentPageText.Text = (PageOld + PageIndex).ToString() + "/" + WAllCount.ToString();
             strTempPath = filename;
         }
@@ -587,6 +588,8 @@ namespace MyPdf
                 }
                 int curpage = ins.CurrentPage;
                 viewer1_MouseClick(SplitePdfInsert(curpage, ins.SelectFile));
+                WAllCount = renderer2.Document.PageCount;
+                this.currentPageText.Text = (PageOld + PageIndex).ToString() + "/" + WAllCount.ToString();
             }
         }
 
@@ -1215,7 +1218,7 @@ namespace MyPdf
             if (PageIndex > renderer2.Document.PageCount)
             {
                 // When no further block exists, the view stays on the block's last page.
-                if (PageOld + maxnum > WAllCount)
+                if (PageOld + maxnum >= WAllCount)
                 {
                     PageIndex = renderer2.Renderer.Page + 1;
                 }

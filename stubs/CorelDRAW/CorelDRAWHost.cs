@@ -27,6 +27,7 @@ namespace CorelDRAWHost
 			var pdf = new PdfDocument();
 			var page = pdf.AddPage();
 			var font = new PdfDictionary(pdf);
+			font.Elements.SetName("/Type", "/Font");
 			font.Elements.SetName("/Subtype", "/Type1");
 			font.Elements.SetName("/BaseFont", "/Helvetica");
 			var fonts = new PdfDictionary(pdf);

@@ -204,6 +204,8 @@ public class MyPdfTests : IDisposable
         Assert.Empty(Drive(() => Click("HebingBT_Tool"), Fill("fileTextBox", ins, "pageUpDown", "3")));
         var (pages, sizes) = Look(Get<string>("strTempPath"));
         Assert.Equal(new[] { 1, 2, 6, 7, 3, 4, 5 }, pages);
+        // Mended: the box kept the old total, "1/5".
+        Assert.Equal("1/7", Box);
         // Mended: the height came from the inserted file, so every page was 300 × 200.
         Assert.All(sizes, s => Assert.Equal(new SizeF(300, 400), s));
     }
@@ -260,6 +262,10 @@ public class MyPdfTests : IDisposable
         Click("NiBT_Tool");
         Click("NiBT_Tool");
         Assert.Equal(Enumerable.Repeat(270, 5), Rotations("left.pdf"));
+        // Mended: the count carried over to the next file, so this turn gave 0.
+        Open(one);
+        Click("ShunBT_Tool");
+        Assert.Equal(new[] { 90 }, Rotations("next.pdf"));
     }
 
     [Fact]
@@ -334,18 +340,19 @@ public class MyPdfTests : IDisposable
     public void PageBarWalksAcrossBlocksOfTheConfiguredSize()
     {
         Assert.Empty(Drive(() => Click("toolStripButton2"), Fill("sizeUpDown", "3")));
-        Open(five);
+        Open(Pdf("six.pdf", 1, 6, 300, 400));
         Assert.Equal(new[] { 1, 2, 3 }, Look("p.pdf").pages);
-        // Mended: blocks went to a file named "destinationPdfPath"; 下一页 at the end went back a page; 尾页 that
-        // loaded the last block showed its first page.
-        foreach (var (button, page) in new[] { ("NextButton", 2), ("NextButton", 3), ("NextButton", 4), ("NextButton", 5), ("NextButton", 5),
-            ("prevButton", 4), ("prevButton", 3), ("LastButton", 5), ("FirstButton", 1) })
+        // Mended: blocks went to a file named "destinationPdfPath"; 下一页 at the end went back a page, and where the
+        // file ends with a block it loaded an empty block and ended the program; 尾页 that loaded the last block showed
+        // its first page.
+        foreach (var (button, page) in new[] { ("NextButton", 2), ("NextButton", 3), ("NextButton", 4), ("NextButton", 5), ("NextButton", 6),
+            ("NextButton", 6), ("prevButton", 5), ("prevButton", 4), ("prevButton", 3), ("LastButton", 6), ("FirstButton", 1) })
         {
             Click(button);
-            Assert.Equal((button, page, page + "/5"), (button, Shown, Box));
+            Assert.Equal((button, page, page + "/6"), (button, Shown, Box));
             Assert.Equal(R("renderer2").Page, R("viewer1").Page);
         }
-        foreach (var (typed, page) in new[] { ("5", 5), ("2", 2), ("9", 2) })
+        foreach (var (typed, page) in new[] { ("6", 6), ("2", 2), ("9", 2) })
         {
             Get<ToolStripTextBox>("currentPageText").Text = typed;
             Call(f, "currentPageText_KeyPress", f, new KeyPressEventArgs('\r'));
