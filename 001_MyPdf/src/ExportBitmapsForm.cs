@@ -110,6 +110,12 @@ namespace MyPdf
                         {
                             int num2 = this.IsNumeric(array2[0]);
                             int num3 = this.IsNumeric(array2[1]);
+                            if (num2 == -1 || num3 == -1)
+                            {
+                                MessageBox.Show("页码输入有误！");
+                                this.pageBox.Focus();
+                                return;
+                            }
                             // A reversed range is read the same as a forward one: "6-2" adds 2, 3,
                             // 4, 5, 6.
                             if (num2 <= num3)
@@ -127,6 +133,12 @@ namespace MyPdf
                                 }
                             }
                         }
+                    }
+                    else
+                    {
+                        MessageBox.Show("页码输入有误！");
+                        this.pageBox.Focus();
+                        return;
                     }
                 }
                 // Setting DialogResult closes the modal dialog; the caller reads alist, the format

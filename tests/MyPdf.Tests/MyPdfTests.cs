@@ -303,7 +303,7 @@ public class MyPdfTests : IDisposable
             Assert.Empty(Drive(() => Call(d, "AcceptButton_Click", d, EventArgs.Empty)));
             Assert.Equal(new[] { 2, 4, 5, 6, 8, 9 }, d.alist.Cast<int>());
             Assert.Equal(DialogResult.OK, d.DialogResult);
-            foreach (string bad in new[] { "2,", "-3" })
+            foreach (string bad in new[] { "2,", "-3", "4-", "1, 2" })
             {
                 d.DialogResult = DialogResult.None;
                 d.Controls["PageBox"].Text = bad;
