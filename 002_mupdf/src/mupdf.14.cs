@@ -357,10 +357,11 @@ public partial class mupdf {
     return ret;
   }
   public static FzBuffer fz_read_file(string filename) {
-    // Unlike the other readers, this never checks for a pending native error. A failure to read
-    // the file is not rethrown by this method, and the returned buffer wrapper still takes
-    // ownership of whatever pointer came back.
-    return new FzBuffer(mupdfPINVOKE.fz_read_file(filename), true);
+    // Like the other readers, a pending native error is rethrown right after the call. The
+    // returned buffer wrapper takes ownership of the pointer that came back.
+    FzBuffer ret = new FzBuffer(mupdfPINVOKE.fz_read_file(filename), true);
+    if (mupdfPINVOKE.SWIGPendingException.Pending) throw mupdfPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
   public static float fz_read_float(FzStream stm) {
     float ret = mupdfPINVOKE.fz_read_float(FzStream.getCPtr(stm));
