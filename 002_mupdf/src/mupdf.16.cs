@@ -413,13 +413,14 @@ public partial class mupdf {
   }
 
   /// <summary>
-  /// This wrapper has no pending-error check, unlike most of the others. A native failure here does
-  /// not raise an exception at this point.
+  /// This wrapper has the same pending-error check as the others. A native failure here raises an
+  /// exception at this point.
   /// </summary>
   public static pdf_annot_type pdf_annot_type_from_string(string subtype) {
     // The cast from the native int to pdf_annot_type happens in one step. An unknown subtype
     // string yields whatever int the engine returns, converted with no check.
     pdf_annot_type _argoutput = (pdf_annot_type)mupdfPINVOKE.pdf_annot_type_from_string(subtype);
+    if (mupdfPINVOKE.SWIGPendingException.Pending) throw mupdfPINVOKE.SWIGPendingException.Retrieve();
     return _argoutput;
   }
 
@@ -448,11 +449,12 @@ public partial class mupdf {
   }
 
   /// <summary>
-  /// This wrapper has no pending-error check, so any pending native error surfaces only on a later
-  /// wrapper call.
+  /// This wrapper has the pending-error check, so a native error surfaces as an exception from this
+  /// call.
   /// </summary>
   public static string pdf_append_named_dest_to_uri(string url, string name) {
     string _argoutput = mupdfPINVOKE.pdf_append_named_dest_to_uri(url, name);
+    if (mupdfPINVOKE.SWIGPendingException.Pending) throw mupdfPINVOKE.SWIGPendingException.Retrieve();
     return _argoutput;
   }
 
