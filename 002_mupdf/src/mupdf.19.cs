@@ -371,9 +371,9 @@ public partial class mupdf {
   }
 
   public static PdfCmap pdf_load_system_cmap(string name) {
-    // This follows the same pattern as pdf_load_builtin_cmap: the wrapper takes ownership and does
-    // not check for a pending exception.
+    // The wrapper takes ownership of the native cmap.
     PdfCmap ret = new PdfCmap(mupdfPINVOKE.pdf_load_system_cmap(name), true);
+    if (mupdfPINVOKE.SWIGPendingException.Pending) throw mupdfPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
