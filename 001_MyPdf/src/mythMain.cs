@@ -673,6 +673,11 @@ namespace MyPdf
                                 {
                                     Int32 m = IsNumeric(pp[0]);
                                     Int32 l = IsNumeric(pp[1]);
+                                    if (m == -1 || l == -1)
+                                    {
+                                        MessageBox.Show("分割设置输入有误！");
+                                        return;
+                                    }
                                     // A range may be given in either order, so "5-3" still adds 3,
                                     // 4 and 5.
                                     if (m <= l)
@@ -690,6 +695,11 @@ namespace MyPdf
                                         }
                                     }
                                 }
+                            }
+                            else
+                            {
+                                MessageBox.Show("分割设置输入有误！");
+                                return;
                             }
                             SplitePdf(arr, spform.SavePath + "\\" + filename + "_" + i.ToString() + ".pdf");
                             // Each entry starts with an empty list, so page numbers never carry

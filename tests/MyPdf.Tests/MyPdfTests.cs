@@ -189,7 +189,9 @@ public class MyPdfTests : IDisposable
         Assert.Equal(new[] { "分割设置输入有误！" }, Drive(() => Get<ToolStripItem>("Splite_ToolStripMenuItem").PerformClick(), Fill("optionBox", "5-3,,2", "folderBox", split)));
         Assert.Equal(new[] { "p_0.pdf" }, Directory.GetFiles(split).Select(Path.GetFileName));
         Assert.Equal(new[] { 3, 4, 5 }, Look(Path.Combine(split, "p_0.pdf")).pages);
-        Assert.Equal(new[] { "分割设置输入有误！" }, Drive(() => Click("FenGeBT_Tool"), Fill("optionBox", "-2", "folderBox", split)));
+        foreach (string bad in new[] { "-2", "4-", "x" })
+            Assert.Equal(new[] { "分割设置输入有误！" }, Drive(() => Click("FenGeBT_Tool"), Fill("optionBox", bad, "folderBox", split)));
+        Assert.Equal(new[] { 3, 4, 5 }, Look(Path.Combine(split, "p_0.pdf")).pages);
         Assert.Equal(new[] { "输出目录不存在！" }, Drive(() => Click("FenGeBT_Tool"), Fill("optionBox", "1", "folderBox", Path.Combine(dir, "none"))));
         Open(one);
         Assert.Equal(new[] { "共1页文档，不需分割。" }, Drive(() => Click("FenGeBT_Tool")));
