@@ -69,6 +69,7 @@ public class FzDocument : IDisposable {
   /// accel is the path of an accelerator file, of the kind fz_save_accelerator writes below.
   /// </summary>
   public FzDocument(string filename, string accel) : this(mupdfPINVOKE.new_FzDocument__SWIG_0(filename, accel), true) {
+    if (mupdfPINVOKE.SWIGPendingException.Pending) throw mupdfPINVOKE.SWIGPendingException.Retrieve();
   }
 
   /// <summary>

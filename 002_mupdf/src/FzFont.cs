@@ -85,6 +85,7 @@ public class FzFont : IDisposable {
   }
 
   public FzFont(string name, string path, int index, int use_glyph_bbox) : this(mupdfPINVOKE.new_FzFont__SWIG_4(name, path, index, use_glyph_bbox), true) {
+    if (mupdfPINVOKE.SWIGPendingException.Pending) throw mupdfPINVOKE.SWIGPendingException.Retrieve();
   }
 
   /// <summary>

@@ -77,6 +77,7 @@ public class FzImage : global::System.IDisposable {
   }
 
   public FzImage(string path) : this(mupdfPINVOKE.new_FzImage__SWIG_5(path), true) {
+    if (mupdfPINVOKE.SWIGPendingException.Pending) throw mupdfPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public FzImage(FzPixmap pixmap, FzImage mask) : this(mupdfPINVOKE.new_FzImage__SWIG_6(FzPixmap.getCPtr(pixmap), FzImage.getCPtr(mask)), true) {

@@ -115,6 +115,7 @@ public class PdfDocument : IDisposable {
   }
 
   public PdfDocument(string filename) : this(mupdfPINVOKE.new_PdfDocument__SWIG_2(filename), true) {
+    if (mupdfPINVOKE.SWIGPendingException.Pending) throw mupdfPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public PdfDocument(FzStream file) : this(mupdfPINVOKE.new_PdfDocument__SWIG_3(FzStream.getCPtr(file)), true) {
@@ -643,6 +644,7 @@ public class PdfDocument : IDisposable {
 
   public void pdf_load_journal(string filename) {
     mupdfPINVOKE.PdfDocument_pdf_load_journal(swigCPtr, filename);
+    if (mupdfPINVOKE.SWIGPendingException.Pending) throw mupdfPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public FzLink pdf_load_link_annots(PdfPage arg_1, PdfObj annots, int pagenum, FzMatrix page_ctm) {

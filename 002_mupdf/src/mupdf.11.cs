@@ -44,6 +44,7 @@ public partial class mupdf
 
   public static void fz_load_user_css(string filename) {
     mupdfPINVOKE.fz_load_user_css(filename);
+    if (mupdfPINVOKE.SWIGPendingException.Pending) throw mupdfPINVOKE.SWIGPendingException.Retrieve();
   }
 
   /// <summary>

@@ -252,11 +252,9 @@ public partial class mupdf {
     return ret;
   }
 
-  /// <summary>
-  /// Unlike fz_new_font_from_buffer, this path has no pending-exception check after the call.
-  /// </summary>
   public static FzFont fz_new_font_from_file(string name, string path, int index, int use_glyph_bbox) {
     FzFont ret = new FzFont(mupdfPINVOKE.fz_new_font_from_file(name, path, index, use_glyph_bbox), true);
+    if (mupdfPINVOKE.SWIGPendingException.Pending) throw mupdfPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -324,11 +322,9 @@ public partial class mupdf {
     return ret;
   }
 
-  /// <summary>
-  /// No pending check follows, so a native failure for a bad path is not rethrown here.
-  /// </summary>
   public static FzImage fz_new_image_from_file(string path) {
     FzImage ret = new FzImage(mupdfPINVOKE.fz_new_image_from_file(path), true);
+    if (mupdfPINVOKE.SWIGPendingException.Pending) throw mupdfPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

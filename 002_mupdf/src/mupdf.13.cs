@@ -146,12 +146,9 @@ public partial class mupdf {
     return ret;
   }
 
-  /// <summary>
-  /// Opening by file name has no pending-exception check here. A failure to open does not raise
-  /// from this method.
-  /// </summary>
   public static FzDocument fz_open_accelerated_document(string filename, string accel) {
     FzDocument ret = new FzDocument(mupdfPINVOKE.fz_open_accelerated_document(filename, accel), true);
+    if (mupdfPINVOKE.SWIGPendingException.Pending) throw mupdfPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -192,12 +189,9 @@ public partial class mupdf {
     return ret;
   }
 
-  /// <summary>
-  /// Like the other name-based openers here, this has no pending-exception check, while the
-  /// stream-based variants do.
-  /// </summary>
   public static FzArchive fz_open_archive(string filename) {
     FzArchive ret = new FzArchive(mupdfPINVOKE.fz_open_archive(filename), true);
+    if (mupdfPINVOKE.SWIGPendingException.Pending) throw mupdfPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -227,6 +221,7 @@ public partial class mupdf {
 
   public static FzArchive fz_open_cfb_archive(string filename) {
     FzArchive ret = new FzArchive(mupdfPINVOKE.fz_open_cfb_archive(filename), true);
+    if (mupdfPINVOKE.SWIGPendingException.Pending) throw mupdfPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -258,15 +253,13 @@ public partial class mupdf {
 
   public static FzArchive fz_open_directory(string path) {
     FzArchive ret = new FzArchive(mupdfPINVOKE.fz_open_directory(path), true);
+    if (mupdfPINVOKE.SWIGPendingException.Pending) throw mupdfPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
-  /// <summary>
-  /// No pending-exception check follows, so callers cannot rely on an exception from this method
-  /// when the file cannot be opened.
-  /// </summary>
   public static FzDocument fz_open_document(string filename) {
     FzDocument ret = new FzDocument(mupdfPINVOKE.fz_open_document(filename), true);
+    if (mupdfPINVOKE.SWIGPendingException.Pending) throw mupdfPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -306,11 +299,13 @@ public partial class mupdf {
 
   public static FzStream fz_open_file(string filename) {
     FzStream ret = new FzStream(mupdfPINVOKE.fz_open_file(filename), true);
+    if (mupdfPINVOKE.SWIGPendingException.Pending) throw mupdfPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public static FzStream fz_open_file_autodelete(string filename) {
     FzStream ret = new FzStream(mupdfPINVOKE.fz_open_file_autodelete(filename), true);
+    if (mupdfPINVOKE.SWIGPendingException.Pending) throw mupdfPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -355,6 +350,7 @@ public partial class mupdf {
 
   public static FzArchive fz_open_libarchive_archive(string filename) {
     FzArchive ret = new FzArchive(mupdfPINVOKE.fz_open_libarchive_archive(filename), true);
+    if (mupdfPINVOKE.SWIGPendingException.Pending) throw mupdfPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -442,6 +438,7 @@ public partial class mupdf {
 
   public static FzArchive fz_open_tar_archive(string filename) {
     FzArchive ret = new FzArchive(mupdfPINVOKE.fz_open_tar_archive(filename), true);
+    if (mupdfPINVOKE.SWIGPendingException.Pending) throw mupdfPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -459,6 +456,7 @@ public partial class mupdf {
 
   public static FzArchive fz_open_zip_archive(string path) {
     FzArchive ret = new FzArchive(mupdfPINVOKE.fz_open_zip_archive(path), true);
+    if (mupdfPINVOKE.SWIGPendingException.Pending) throw mupdfPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
