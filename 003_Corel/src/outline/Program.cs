@@ -10,18 +10,18 @@ namespace outline
 		private static void Main(string[] args)
 		{
 			// Throws IndexOutOfRangeException when no argument is given.
-			string text = args[0];
+			string filePath = args[0];
 			// Contains rather than EndsWith, so ".ai" anywhere in the path, including inside
 			// ".aiff", selects this branch.
-			if (text.Contains(".ai"))
+			if (filePath.Contains(".ai"))
 			{
 				Illustrator.Application application = new Illustrator.Application();
-				Illustrator.Document document = application.Open(text, AiDocumentColorSpace.aiDocumentRGBColor, null);
+				Illustrator.Document document = application.Open(filePath, AiDocumentColorSpace.aiDocumentRGBColor, null);
 				// Replace changes every ".ai" in the path, folders included, not only the
 				// extension.
-				string text2 = text.Replace(".ai", ".jpg");
-				document.Export(text2, AiExportType.aiJPEG, null);
-				string text3 = text.Replace(".ai", ".pdf");
+				string jpgPath = filePath.Replace(".ai", ".jpg");
+				document.Export(jpgPath, AiExportType.aiJPEG, null);
+				string pdfPath = filePath.Replace(".ai", ".pdf");
 				PDFSaveOptions pdfsaveOptions = new PDFSaveOptions();
 				PathItems pathItems = document.PathItems;
 				// Hides only the first path stroked with the "outline" spot so that the artwork
@@ -40,21 +40,21 @@ namespace outline
 				}
 				// Saves the artwork PDF before anything is deleted, since the later steps strip
 				// the document down to contours.
-				document.SaveAs(text3, pdfsaveOptions);
+				document.SaveAs(pdfPath, pdfsaveOptions);
 				string baseDirectory = AppDomain.CurrentDomain.BaseDirectory;
 				// The contour PDF always goes to outline.pdf in the tool's own folder, so each run
 				// overwrites the last one.
-				text3 = baseDirectory + "outline.pdf";
+				pdfPath = baseDirectory + "outline.pdf";
 				// Unhides that same first matching path so it ends up in the selection and the
 				// contour PDF.
-				foreach (PathItem pathItem2 in pathItems)
+				foreach (PathItem pathItem in pathItems)
 				{
-					if (pathItem2.StrokeColor.typename == "SpotColor")
+					if (pathItem.StrokeColor.typename == "SpotColor")
 					{
-						SpotColor spotColor2 = (SpotColor)pathItem2.StrokeColor;
-						if (spotColor2.Spot.Name == "outline")
+						SpotColor spotColor = (SpotColor)pathItem.StrokeColor;
+						if (spotColor.Spot.Name == "outline")
 						{
-							pathItem2.Hidden = false;
+							pathItem.Hidden = false;
 							break;
 						}
 					}
@@ -64,21 +64,21 @@ namespace outline
 				{
 					// Items that are not a PathItem, such as groups, are deleted whole, even if
 					// they hold outline paths.
-					string text4 = Information.TypeName(selectedItem);
-					if (text4 == "PathItem")
+					string typeName = Information.TypeName(selectedItem);
+					if (typeName == "PathItem")
 					{
-						PathItem pathItem3 = selectedItem;
-						if (pathItem3.StrokeColor.typename == "SpotColor")
+						PathItem pathItem = selectedItem;
+						if (pathItem.StrokeColor.typename == "SpotColor")
 						{
-							SpotColor spotColor3 = (SpotColor)pathItem3.StrokeColor;
-							if (spotColor3.Spot.Name != "outline")
+							SpotColor spotColor = (SpotColor)pathItem.StrokeColor;
+							if (spotColor.Spot.Name != "outline")
 							{
-								pathItem3.Delete();
+								pathItem.Delete();
 							}
 						}
 						else
 						{
-							pathItem3.Delete();
+							pathItem.Delete();
 						}
 					}
 					else
@@ -88,24 +88,23 @@ namespace outline
 				}
 				// With only outline-stroked paths left, the active PDF now holds just the
 				// contours.
-				document.SaveAs(text3, pdfsaveOptions);
+				document.SaveAs(pdfPath, pdfsaveOptions);
 				document.Close(AiSaveOptions.aiDoNotSaveChanges);
 				document = null;
 				return;
 			}
 			// Checked only when ".ai" is absent; a path containing both strings follows the
 			// Illustrator branch.
-			if (text.Contains(".cdr"))
+			if (filePath.Contains(".cdr"))
 			{
-				Corel.Interop.VGCore.Application application2 = new Corel.Interop.VGCore.Application();
-				Corel.Interop.VGCore.Document document2 = new Corel.Interop.VGCore.Document();
-				document2 = application2.OpenDocument(text, 0);
-				string text5 = text.Replace(".cdr", ".jpg");
-				string text6 = text.Replace(".cdr", ".pdf");
+				Corel.Interop.VGCore.Application application = new Corel.Interop.VGCore.Application();
+				Corel.Interop.VGCore.Document document = application.OpenDocument(filePath, 0);
+				string jpgPath = filePath.Replace(".cdr", ".jpg");
+				string pdfPath = filePath.Replace(".cdr", ".pdf");
 				// The PDF is written before the JPEG preview; this branch creates no contour PDF
 				// and leaves the document open.
-				document2.SaveAs(text6, null);
-				document2.Export(text5, cdrFilter.cdrJPEG, cdrExportRange.cdrCurrentPage, null, null);
+				document.SaveAs(pdfPath, null);
+				document.Export(jpgPath, cdrFilter.cdrJPEG, cdrExportRange.cdrCurrentPage, null, null);
 			}
 		}
 	}
