@@ -61,16 +61,11 @@ namespace MyPdf
         /// </summary>
         public int IsNumeric(string str)
         {
-            int result;
             if (str != null && Regex.IsMatch(str, "^\\d+$"))
             {
-                result = int.Parse(str);
+                return int.Parse(str);
             }
-            else
-            {
-                result = -1;
-            }
-            return result;
+            return -1;
         }
 
         private void AcceptButton_Click(object sender, EventArgs e)
@@ -86,31 +81,31 @@ namespace MyPdf
                 // A new list on every click, so a rejected earlier attempt leaves no pages behind.
                 // Page numbers are kept in input order, duplicates included.
                 this.alist = new ArrayList();
-                string[] array = this.pageBox.Text.Split(',');
-                for (int i = 0; i < array.Length; i++)
+                string[] entries = this.pageBox.Text.Split(',');
+                for (int i = 0; i < entries.Length; i++)
                 {
                     // Catches empty entries such as the one from a trailing comma ("2,") and
                     // entries starting with a dash; returning without setting DialogResult keeps
                     // the dialog open.
-                    if (string.IsNullOrEmpty(array[i]) || array[i].IndexOf('-') == 0)
+                    if (string.IsNullOrEmpty(entries[i]) || entries[i].IndexOf('-') == 0)
                     {
                         MessageBox.Show("页码输入有误！");
                         this.pageBox.Focus();
                         return;
                     }
-                    int num = this.IsNumeric(array[i]);
-                    if (num != -1)
+                    int page = this.IsNumeric(entries[i]);
+                    if (page != -1)
                     {
-                        this.alist.Add(num);
+                        this.alist.Add(page);
                     }
-                    else if (array[i].IndexOf('-') > 0)
+                    else if (entries[i].IndexOf('-') > 0)
                     {
-                        string[] array2 = array[i].Split('-');
-                        if (array2.Length == 2)
+                        string[] bounds = entries[i].Split('-');
+                        if (bounds.Length == 2)
                         {
-                            int num2 = this.IsNumeric(array2[0]);
-                            int num3 = this.IsNumeric(array2[1]);
-                            if (num2 == -1 || num3 == -1)
+                            int first = this.IsNumeric(bounds[0]);
+                            int last = this.IsNumeric(bounds[1]);
+                            if (first == -1 || last == -1)
                             {
                                 MessageBox.Show("页码输入有误！");
                                 this.pageBox.Focus();
@@ -118,16 +113,16 @@ namespace MyPdf
                             }
                             // A reversed range is read the same as a forward one: "6-2" adds 2, 3,
                             // 4, 5, 6.
-                            if (num2 <= num3)
+                            if (first <= last)
                             {
-                                for (int j = num2; j <= num3; j++)
+                                for (int j = first; j <= last; j++)
                                 {
                                     this.alist.Add(j);
                                 }
                             }
                             else
                             {
-                                for (int k = num3; k <= num2; k++)
+                                for (int k = last; k <= first; k++)
                                 {
                                     this.alist.Add(k);
                                 }
