@@ -330,7 +330,7 @@ namespace MyPdf
 
         private void PicBT_Tool_Click(object sender, EventArgs e)
         {
-            int startpage, endpage;
+            int dpiX, dpiY;
             Int32 imgtype = 0;
             String picpath;
             ArrayList alist;
@@ -342,11 +342,11 @@ namespace MyPdf
             {
                 if (dialog.ShowDialog() != DialogResult.OK) return;
 
-                // The dialog's DpiX and DpiY hold the start and end values. Only startpage is
-                // used, as the resolution for both axes. Pixel size is points × dpi / 72; for
+                // The dialog's DpiX and DpiY hold the chosen resolution. Only dpiX is used,
+                // for both axes. Pixel size is points × dpi / 72; for
                 // example, a 595-point wide page at 150 dpi gives 1239 pixels.
-                startpage = dialog.DpiX;
-                endpage = dialog.DpiY;
+                dpiX = dialog.DpiX;
+                dpiY = dialog.DpiY;
                 imgtype = dialog.comboBox1.SelectedIndex;
                 picpath = dialog.foldTextBox.Text;
                 alist = dialog.alist;
@@ -371,8 +371,8 @@ namespace MyPdf
                 {
                     using (Image image =
                         pc.Render(i,
-                            (Int32)(pc.PageSizes[i].Width * startpage / 72), (Int32)(pc.PageSizes[i].Height * startpage / 72),
-                            startpage, startpage, true))
+                            (Int32)(pc.PageSizes[i].Width * dpiX / 72), (Int32)(pc.PageSizes[i].Height * dpiX / 72),
+                            dpiX, dpiX, true))
                     {
                         //Save the image to file:
                         if (imgtype == 0)
@@ -797,23 +797,22 @@ namespace MyPdf
             System.Drawing.Imaging.BitmapData result_datalock = result.LockBits(new System.Drawing.Rectangle(0, 0, result.Width, result.Height), System.Drawing.Imaging.ImageLockMode.ReadWrite, format);
 
 
-            int content_stride = (int)_bitmap.GetPitch() * (int)_bitmap.GetHeight();
+            int byteCount = (int)_bitmap.GetPitch() * (int)_bitmap.GetHeight();
 
 
-            byte[] bitmapValues = new byte[content_stride];
+            byte[] bitmapValues = new byte[byteCount];
 
             // The copy buffer starts at 255 in every byte and is then overwritten by the source
             // bytes.
-            for (int i = 0; i < content_stride; i++)
+            for (int i = 0; i < byteCount; i++)
                 bitmapValues[i] = 255;
 
             //拷贝源位图的内容
-            IntPtr IPTR = _bitmap.GetBuffer();
-            System.Runtime.InteropServices.Marshal.Copy(_bitmap.GetBuffer(), bitmapValues, 0, content_stride);
+            System.Runtime.InteropServices.Marshal.Copy(_bitmap.GetBuffer(), bitmapValues, 0, byteCount);
 
 
             //将像素拷贝到新图中 
-            System.Runtime.InteropServices.Marshal.Copy(bitmapValues, 0, result_datalock.Scan0, content_stride);
+            System.Runtime.InteropServices.Marshal.Copy(bitmapValues, 0, result_datalock.Scan0, byteCount);
 
 
             result.UnlockBits(result_datalock);
@@ -828,7 +827,7 @@ namespace MyPdf
             return result;
         }
         //在表单中查找指定尺寸的路径选框
-        private void RecursiveFindFormObject(foxit.pdf.PDFPage page, foxit.pdf.graphics.FormXObject doXobject, double centerx, double centery, int curpage)
+        private void RecursiveFindFormObject(foxit.pdf.PDFPage page, foxit.pdf.graphics.FormXObject doXobject, double markWidth, double markHeight, int curpage)
         {
             GraphicsObjects objects = doXobject.GetGraphicsObjects();
 
@@ -840,7 +839,7 @@ namespace MyPdf
                 if (go.GetType() == GraphicsObject.Type.e_TypeFormXObject)
                 {
                     foxit.pdf.graphics.FormXObject pdfform = go.GetFormXObject();
-                    RecursiveFindFormObject(page, pdfform, centerx, centery, curpage);
+                    RecursiveFindFormObject(page, pdfform, markWidth, markHeight, curpage);
                 }
                 else if (go.GetType() == GraphicsObject.Type.e_TypePath)
                 {
@@ -849,7 +848,7 @@ namespace MyPdf
                     // example, 72 points is 25.4 mm.
                     double cx = rf.Width() * 25.4 / 72.0;
                     double cy = rf.Height() * 25.4 / 72.0;
-                    if (Math.Abs(cx - centerx) < 1.0 && Math.Abs(cy - centery) < 1.0)
+                    if (Math.Abs(cx - markWidth) < 1.0 && Math.Abs(cy - markHeight) < 1.0)
                     {
                         SamePage pp0 = new SamePage();
                         pp0.rf = rf;
@@ -860,7 +859,7 @@ namespace MyPdf
             }
         }
         //生成新的markpage
-        private void RecursiveFindFormObject(double centerx, double centery, PDFDoc outputdoc, PDFPage newpage, PDFPage page, foxit.pdf.graphics.FormXObject doXobject, RectF formRt)
+        private void RecursiveFindFormObject(double markWidth, double markHeight, PDFDoc outputdoc, PDFPage newpage, PDFPage page, foxit.pdf.graphics.FormXObject doXobject, RectF formRt)
         {
 
             GraphicsObjects objects = doXobject.GetGraphicsObjects();
@@ -880,7 +879,7 @@ namespace MyPdf
                     // run. Paths are then tested against rect0 in form space rather than against
                     // their own bounds.
                     becontain = 1;
-                    RecursiveFindFormObject(centerx, centery, outputdoc, newpage, page, pdfform, rf);
+                    RecursiveFindFormObject(markWidth, markHeight, outputdoc, newpage, page, pdfform, rf);
                 }
 
                 // An object counts as inside the form when its bounds fall within formRt, allowing
@@ -896,7 +895,7 @@ namespace MyPdf
                             bitmap.FillRect(0xFFFFFFFF, null);
                             // The display matrix shifts the page so the image's corner lands at
                             // the bitmap origin, scaled by 4.
-                            Matrix2D matrix = page.GetDisplayMatrix(-(int)(rf.left * 4), -(int)((centery - rf.top) * 4), (int)centerx * 4, (int)centery * 4, page.GetRotation());
+                            Matrix2D matrix = page.GetDisplayMatrix(-(int)(rf.left * 4), -(int)((markHeight - rf.top) * 4), (int)markWidth * 4, (int)markHeight * 4, page.GetRotation());
                             foxit.common.Renderer render = new foxit.common.Renderer(bitmap, false);
                             render.StartRender(page, matrix, null);
                             foxit.common.Image image = new foxit.common.Image();
@@ -2070,7 +2069,7 @@ namespace MyPdf
                                 }
                             }
                             // Every drawing path ends with a -1 marker. Each page then ends with a
-                            // -2 marker at 1819. WritePltPoints reads both markers as stop points.
+                            // -2 marker. WritePltPoints reads both markers as stop points.
                             points.Add(new Point(-1f, -1f));
                         }
                         points.Add(new Point(-2f, -2f));
