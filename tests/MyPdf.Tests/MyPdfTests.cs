@@ -206,9 +206,9 @@ public class MyPdfTests : IDisposable
         Assert.Empty(Drive(() => Click("HebingBT_Tool"), Fill("fileTextBox", ins, "pageUpDown", "3")));
         var (pages, sizes) = Look(Get<string>("strTempPath"));
         Assert.Equal(new[] { 1, 2, 6, 7, 3, 4, 5 }, pages);
-        // Mended: the box kept the old total, "1/5".
+        // The box shows the new total.
         Assert.Equal("1/7", Box);
-        // Mended: the height came from the inserted file, so every page was 300 × 200.
+        // Every page keeps the shown file's size, not the inserted file's 300 × 200.
         Assert.All(sizes, s => Assert.Equal(new SizeF(300, 400), s));
     }
 
@@ -264,7 +264,7 @@ public class MyPdfTests : IDisposable
         Click("NiBT_Tool");
         Click("NiBT_Tool");
         Assert.Equal(Enumerable.Repeat(270, 5), Rotations("left.pdf"));
-        // Mended: the count carried over to the next file, so this turn gave 0.
+        // A newly opened file starts unturned, so one turn right gives 90.
         Open(one);
         Click("ShunBT_Tool");
         Assert.Equal(new[] { 90 }, Rotations("next.pdf"));
@@ -284,7 +284,7 @@ public class MyPdfTests : IDisposable
     {
         Open(five);
         string img = Directory.CreateDirectory(Path.Combine(dir, "img")).FullName;
-        // Mended: "2" meant the third page, and a PPI chosen after the folder was ignored (72).
+        // "2" is the second page, and a PPI chosen after the folder still applies.
         Assert.Empty(Drive(() => Click("PicBT_Tool"), Fill("PageBox", "2,4-5", "comboBox1", "png", "foldTextBox", img, "comboBox2", "150")));
         Assert.Equal(new[] { "p_1.png", "p_3.png", "p_4.png" }, Directory.GetFiles(img).Select(Path.GetFileName).OrderBy(n => n));
         foreach (var (name, page) in new[] { ("p_1.png", 2), ("p_3.png", 4), ("p_4.png", 5) })
@@ -344,9 +344,8 @@ public class MyPdfTests : IDisposable
         Assert.Empty(Drive(() => Click("toolStripButton2"), Fill("sizeUpDown", "3")));
         Open(Pdf("six.pdf", 1, 6, 300, 400));
         Assert.Equal(new[] { 1, 2, 3 }, Look("p.pdf").pages);
-        // Mended: blocks went to a file named "destinationPdfPath"; 下一页 at the end went back a page, and where the
-        // file ends with a block it loaded an empty block and ended the program; 尾页 that loaded the last block showed
-        // its first page.
+        // Blocks are written to p.pdf; 下一页 on the last page stays there, also where the file ends with a block;
+        // 尾页 that loads the last block shows its last page.
         foreach (var (button, page) in new[] { ("NextButton", 2), ("NextButton", 3), ("NextButton", 4), ("NextButton", 5), ("NextButton", 6),
             ("NextButton", 6), ("prevButton", 5), ("prevButton", 4), ("prevButton", 3), ("LastButton", 6), ("FirstButton", 1) })
         {
