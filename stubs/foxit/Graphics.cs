@@ -63,16 +63,16 @@ namespace foxit.pdf.graphics
     }
 
     // The graphics state an object is painted with; m maps the object's space to page space.
-    internal class St
+    internal class GraphicsState
     {
         internal Matrix2D m = Matrix2D.I;
         internal Color s = new Color { cs = ColorSpace.Gray, v = new float[1] }, f = new Color { cs = ColorSpace.Gray, v = new float[1] };
         internal float CA = 1, ca = 1;
         internal List<(Path p, FillMode f)> clips = new List<(Path p, FillMode f)>();
         internal Dictionary<string, COperator> misc = new Dictionary<string, COperator>();
-        internal St Copy()
+        internal GraphicsState Copy()
         {
-            var c = (St)MemberwiseClone();
+            var c = (GraphicsState)MemberwiseClone();
             c.m = m.Copy();
             c.clips = new List<(Path p, FillMode f)>(clips);
             c.misc = new Dictionary<string, COperator>(misc);
@@ -93,7 +93,7 @@ namespace foxit.pdf.graphics
     {
         public enum Type { e_TypeAll = 0, e_TypeText = 1, e_TypePath = 2, e_TypeImage = 3, e_TypeShading = 4, e_TypeFormXObject = 5 }
         internal Type type;
-        internal St g;
+        internal GraphicsState g;
         internal PdfDictionary res;
         internal PdfItem xo;
         internal RectF box;
@@ -196,7 +196,7 @@ namespace foxit.pdf.graphics
     public class ImageObject : GraphicsObject
     {
         internal (int w, int h, byte[] px) frame;
-        public static ImageObject Create(PDFDoc document) => new ImageObject { type = T.e_TypeImage, box = new RectF(0, 0, 1, 1), g = new St { s = null, f = null } };
+        public static ImageObject Create(PDFDoc document) => new ImageObject { type = T.e_TypeImage, box = new RectF(0, 0, 1, 1), g = new GraphicsState { s = null, f = null } };
         public bool SetImage(common.Image image, int frame_index)
         {
             frame = image.frames[frame_index];
@@ -226,9 +226,9 @@ namespace foxit.pdf.graphics
     {
         internal static PdfItem Deref(PdfItem it) => Util.Deref(it);
         internal static PdfItem Get(PdfDictionary res, string cat, string name) => name == null ? null : res?.Elements.GetDictionary(cat)?.Elements[name];
-        internal static PdfDictionary Font(St g, PdfDictionary res) => g.misc.TryGetValue("Tf", out var tf) ? Deref(Get(res, "/Font", ((CName)tf.Operands[0]).Name)) as PdfDictionary : null;
+        internal static PdfDictionary Font(GraphicsState g, PdfDictionary res) => g.misc.TryGetValue("Tf", out var tf) ? Deref(Get(res, "/Font", ((CName)tf.Operands[0]).Name)) as PdfDictionary : null;
         static double N(CObject o) => o is CInteger i ? i.Value : o is CReal r ? r.Value : 0;
-        static double Num(St g, string op, int i, double def) => g.misc.TryGetValue(op, out var o) && o.Operands.Count > i ? N(o.Operands[i]) : def;
+        static double Num(GraphicsState g, string op, int i, double def) => g.misc.TryGetValue(op, out var o) && o.Operands.Count > i ? N(o.Operands[i]) : def;
         static Matrix2D Mat(Func<int, double> v) => new Matrix2D((float)v(0), (float)v(1), (float)v(2), (float)v(3), (float)v(4), (float)v(5));
         internal static COperator Op(string name, params CObject[] args)
         {
@@ -260,9 +260,9 @@ namespace foxit.pdf.graphics
         }
 
         // Reads content into list, tracking the graphics state g.
-        internal static void Run(GraphicsObjects list, PdfDictionary res, byte[] content, St g)
+        internal static void Run(GraphicsObjects list, PdfDictionary res, byte[] content, GraphicsState g)
         {
-            var stack = new Stack<St>();
+            var stack = new Stack<GraphicsState>();
             var path = new Path();
             string clip = null;
             double cx = 0, cy = 0, sx = 0, sy = 0;

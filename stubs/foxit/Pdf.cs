@@ -140,7 +140,7 @@ namespace foxit.pdf
             if (!parsed || is_reparse)
             {
                 items.Clear();
-                Parser.Run(this, page.Elements.GetDictionary("/Resources"), Parser.Bytes(page.Elements["/Contents"]), new St());
+                Parser.Run(this, page.Elements.GetDictionary("/Resources"), Parser.Bytes(page.Elements["/Contents"]), new GraphicsState());
                 parsed = true;
             }
             return new Progressive();
