@@ -587,6 +587,8 @@ namespace MyPdf
                     return;
                 }
                 int curpage = ins.CurrentPage;
+                // The rebuilt file is the whole loaded document, so the box counts from its first page.
+                PageOld = 0;
                 viewer1_MouseClick(SplitePdfInsert(curpage, ins.SelectFile));
                 WAllCount = renderer2.Document.PageCount;
                 this.currentPageText.Text = (PageOld + PageIndex).ToString() + "/" + WAllCount.ToString();
@@ -618,10 +620,11 @@ namespace MyPdf
                 ins.ShowDialog();
                 if (ins.DialogResult == DialogResult.OK)
                 {
+                    PageOld = 0;
                     viewer1_MouseClick(SplitePdfRemove(strTempPath, ins.alist));
                     PageIndex = 1;
                     // The count is read from the newly loaded file, so after a deletion WAllCount
-                    // is the size of the rebuilt file.
+                    // is the size of the rebuilt file; PageOld is 0, as that file is the whole document.
                     WAllCount = renderer2.Document.PageCount;
                     this.currentPageText.Text = (PageOld + PageIndex).ToString() + "/" + WAllCount.ToString();
                 }
@@ -1227,7 +1230,7 @@ namespace MyPdf
             if (PageIndex > renderer2.Document.PageCount)
             {
                 // When no further block exists, the view stays on the block's last page.
-                if (PageOld + maxnum >= WAllCount)
+                if (PageOld + renderer2.Document.PageCount >= WAllCount)
                 {
                     PageIndex = renderer2.Renderer.Page + 1;
                 }

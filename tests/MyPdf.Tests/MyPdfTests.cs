@@ -210,6 +210,17 @@ public class MyPdfTests : IDisposable
         Assert.Equal("1/7", Box);
         // Every page keeps the shown file's size, not the inserted file's 300 × 200.
         Assert.All(sizes, s => Assert.Equal(new SizeF(300, 400), s));
+        // With 3 pages a block, an insert into the block of pages 4-5 makes the rebuilt file the whole document:
+        // the box counts from its first page, and 下一页 on its last page stays there.
+        Assert.Empty(Drive(() => Click("toolStripButton2"), Fill("sizeUpDown", "3")));
+        Open(five);
+        for (int i = 0; i < 3; i++) Click("NextButton");
+        Assert.Empty(Drive(() => Click("HebingBT_Tool"), Fill("fileTextBox", ins, "pageUpDown", "2")));
+        Assert.Equal(new[] { 4, 6, 7, 5 }, Look(Get<string>("strTempPath")).pages);
+        Assert.Equal("1/4", Box);
+        Click("LastButton");
+        Click("NextButton");
+        Assert.Equal(("4/4", 5), (Box, Shown));
     }
 
     [Fact]
@@ -219,6 +230,12 @@ public class MyPdfTests : IDisposable
         Assert.Empty(Drive(() => Click("DelBT_Tool"), Fill("pageBox", "2,4-5")));
         Assert.Equal(new[] { 1, 3 }, Look(Get<string>("strTempPath")).pages);
         Assert.Equal("1/2", Box);
+        // A deletion in the block of pages 4-5 (3 pages a block) is counted within the rebuilt file.
+        Assert.Empty(Drive(() => Click("toolStripButton2"), Fill("sizeUpDown", "3")));
+        Open(five);
+        for (int i = 0; i < 3; i++) Click("NextButton");
+        Assert.Empty(Drive(() => Click("DelBT_Tool"), Fill("pageBox", "1")));
+        Assert.Equal(("1/1", 5), (Box, Shown));
         Open(one);
         Assert.Equal(new[] { "最后一页，不能删除！" }, Drive(() => Get<ToolStripItem>("Del_ToolStripMenuItem").PerformClick()));
         Assert.Equal(1, Get<PdfViewer>("renderer2").Document.PageCount);
