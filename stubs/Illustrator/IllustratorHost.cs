@@ -45,9 +45,19 @@ namespace IllustratorHost
 	abstract class Item
 	{
 		internal Document Doc;
+		internal List<Item> Owner;
 		internal string Pdf;
 		public bool Hidden { get; set; }
-		public void Delete() => Doc.Items.Remove(this);
+		// The page is the one layer.
+		public Document Layer => Doc;
+		public void Delete() => Owner.Remove(this);
+		public void Move(Document RelativeObject, Illustrator.AiElementPlacement InsertionLocation)
+		{
+			Owner.Remove(this);
+			(Owner = RelativeObject.Items).Insert(0, this);
+		}
+		// A group is written as its form XObject while none of its items is hidden.
+		internal virtual string Content => Pdf;
 		internal abstract void Draw(Graphics g);
 	}
 
@@ -66,13 +76,16 @@ namespace IllustratorHost
 	class GroupItem : Item
 	{
 		internal List<Item> Children;
+		internal override string Content => Children.Any(c => c.Hidden || c.Content != c.Pdf) ? string.Join("\n", Children.Where(c => !c.Hidden).Select(c => c.Content)) : Pdf;
 		internal override void Draw(Graphics g) => Children.ForEach(c => c.Draw(g));
 	}
 
 	class PathItems : Illustrator.PathItems
 	{
 		internal Document Doc;
-		public IEnumerator GetEnumerator() => Doc.Items.OfType<PathItem>().ToList().GetEnumerator();
+		// Every path of the document, those in groups included.
+		public IEnumerator GetEnumerator() => All(Doc.Items).OfType<PathItem>().ToList().GetEnumerator();
+		static IEnumerable<Item> All(List<Item> items) => items.SelectMany(i => new[] { i }.Concat(i is GroupItem g ? All(g.Children) : new Item[0]));
 	}
 
 	class Document : Illustrator.Document
@@ -104,7 +117,7 @@ namespace IllustratorHost
 		{
 			var pdf = new PdfDocument();
 			var page = pdf.AddPage(PdfReader.Open(file, PdfDocumentOpenMode.Import).Pages[0]);
-			string text = string.Join("\n", Items.Where(i => !i.Hidden).Select(i => i.Pdf));
+			string text = string.Join("\n", Items.Where(i => !i.Hidden).Select(i => i.Content));
 			page.Contents.ReplaceContent(ContentReader.ReadContent(Encoding.ASCII.GetBytes(text)));
 			var used = new HashSet<string>(text.Split());
 			foreach (string kind in new[] { "/ColorSpace", "/XObject" })
@@ -167,7 +180,7 @@ namespace IllustratorHost
 						shape.CloseFigure();
 					shape.Transform(ctm);
 					var e = ctm.Elements;
-					items.Add(new PathItem { Doc = this, StrokeColor = colour, Shape = shape, Width = lineWidth * (float)Math.Sqrt(Math.Abs(e[0] * e[3] - e[1] * e[2])),
+					items.Add(new PathItem { Doc = this, Owner = items, StrokeColor = colour, Shape = shape, Width = lineWidth * (float)Math.Sqrt(Math.Abs(e[0] * e[3] - e[1] * e[2])),
 						Pdf = $"{State()}{path} {(char.IsLower(op.Name[0]) ? "h " : "")}S Q" });
 					break;
 				case "Do":
@@ -175,7 +188,7 @@ namespace IllustratorHost
 					if (form?.Elements.GetName("/Subtype") == "/Form")
 					{
 						var m = form.Elements.GetArray("/Matrix");
-						items.Add(new GroupItem { Doc = this, Pdf = $"{State()}{name} Do Q",
+						items.Add(new GroupItem { Doc = this, Owner = items, Pdf = $"{State()}{name} Do Q",
 							Children = Read(ContentReader.ReadContent(form.Stream.UnfilteredValue), m == null ? ctm.Clone() : Concat(Enumerable.Range(0, 6).Select(m.Elements.GetReal).ToArray(), ctm), form.Elements.GetDictionary("/Resources") ?? res, colour, lineWidth) });
 					}
 					break;

@@ -46,7 +46,7 @@ public class OutlineTests : IDisposable
 		var form = new PdfDictionary(doc);
 		form.Elements.SetName("/Subtype", "/Form");
 		form.Elements["/BBox"] = new PdfArray(doc, new PdfInteger(0), new PdfInteger(0), new PdfInteger(100), new PdfInteger(100));
-		form.CreateStream(Encoding.ASCII.GetBytes("0 0 1 RG 0 0 m 100 100 l S"));
+		form.CreateStream(Encoding.ASCII.GetBytes("0 0 1 RG 0 0 m 100 100 l S /CS0 CS 1 SCN 0 100 m 100 0 l S"));
 		doc.Internals.AddObject(form);
 		var res = new PdfDictionary(doc);
 		var spaces = new PdfDictionary(doc);
@@ -57,7 +57,7 @@ public class OutlineTests : IDisposable
 		res.Elements.GetDictionary("/XObject").Elements.SetReference("/Fm0", form);
 		page.Elements["/Resources"] = res;
 		page.Contents.ReplaceContent(ContentReader.ReadContent(Encoding.ASCII.GetBytes(
-			"8 w /CS0 CS 1 SCN 100 700 m 300 700 l 300 600 l s 1 0 0 0 K 100 400 m 300 400 l S /CS1 CS 1 SCN 100 200 200 50 re S q 1 0 0 1 350 500 cm /Fm0 Do Q")));
+			"8 w /CS0 CS 1 SCN 100 700 m 300 700 l 300 600 l s 1 0 0 0 K 100 400 m 300 400 l S /CS1 CS 1 SCN 100 200 200 50 re S q 1 0 0 1 350 500 cm /Fm0 Do Q /CS0 CS 1 SCN 400 300 m 500 300 l S")));
 		doc.Save(file);
 	}
 
@@ -70,8 +70,9 @@ public class OutlineTests : IDisposable
 		File.Delete(AppDomain.CurrentDomain.BaseDirectory + "outline.pdf");
 		Run(ai);
 		Assert.Equal(art, File.ReadAllBytes(ai));
-		Assert.Equal("K S /gold S /gold Do", Strokes(Path.Combine(dir, "art.pdf")));
-		Assert.Equal("/outline S", Strokes(AppDomain.CurrentDomain.BaseDirectory + "outline.pdf"));
+		// Every outline path is left out of the artwork, the one in the group too; the contour PDF holds all three.
+		Assert.Equal("K S /gold S S", Strokes(Path.Combine(dir, "art.pdf")));
+		Assert.Equal("/outline S /outline S /outline S", Strokes(AppDomain.CurrentDomain.BaseDirectory + "outline.pdf"));
 		using (var jpg = new Bitmap(Path.Combine(dir, "art.jpg")))
 		{
 			Color cyan = jpg.GetPixel(200, 842 - 400), magenta = jpg.GetPixel(200, 842 - 700);

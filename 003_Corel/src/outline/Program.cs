@@ -24,8 +24,8 @@ namespace outline
 				string pdfPath = filePath.Replace(".ai", ".pdf");
 				PDFSaveOptions pdfsaveOptions = new PDFSaveOptions();
 				PathItems pathItems = document.PathItems;
-				// Hides only the first path stroked with the "outline" spot so that the artwork
-				// PDF leaves it out.
+				// Hides every path stroked with the "outline" spot so that the artwork PDF leaves
+				// them out.
 				foreach (PathItem pathItem in pathItems)
 				{
 					if (pathItem.StrokeColor.typename == "SpotColor")
@@ -34,7 +34,6 @@ namespace outline
 						if (spotColor.Spot.Name == "outline")
 						{
 							pathItem.Hidden = true;
-							break;
 						}
 					}
 				}
@@ -45,8 +44,8 @@ namespace outline
 				// The contour PDF always goes to outline.pdf in the tool's own folder, so each run
 				// overwrites the last one.
 				pdfPath = baseDirectory + "outline.pdf";
-				// Unhides that same first matching path so it ends up in the selection and the
-				// contour PDF.
+				// Unhides those paths and brings each to the top of its layer, out of any group or
+				// compound path, so it ends up in the selection as a PathItem and in the contour PDF.
 				foreach (PathItem pathItem in pathItems)
 				{
 					if (pathItem.StrokeColor.typename == "SpotColor")
@@ -55,15 +54,15 @@ namespace outline
 						if (spotColor.Spot.Name == "outline")
 						{
 							pathItem.Hidden = false;
-							break;
+							((dynamic)pathItem).Move(((dynamic)pathItem).Layer, AiElementPlacement.aiPlaceAtBeginning);
 						}
 					}
 				}
 				document.SelectObjectsOnActiveArtboard();
 				foreach (var selectedItem in document.Selection)
 				{
-					// Items that are not a PathItem, such as groups, are deleted whole, even if
-					// they hold outline paths.
+					// Items that are not a PathItem, such as groups, are deleted whole; the outline
+					// paths they held were moved out above.
 					string typeName = Information.TypeName(selectedItem);
 					if (typeName == "PathItem")
 					{
